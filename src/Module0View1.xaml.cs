@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using System.ComponentModel.Composition;
+
+namespace Module0
+{
+    [Export(typeof(Module0View1))]
+    public partial class Module0View1 : UserControl
+    {
+        /// <summary>
+        /// Exported by concrete type so the region manager can resolve this view from the container
+        /// when the region is shown.
+        /// </summary>
+        public Module0View1()
+        {
+            InitializeComponent();
+        }
+    }
+}
